@@ -369,6 +369,9 @@ namespace Flashgrabber
 			listView.Items.Clear();
 
 			string tempPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.InternetCache);
+			// Mono on Linux has no InternetCache folder: the user's cache folder stands in for it.
+			if (tempPath.Length == 0)
+				tempPath = Environment.GetEnvironmentVariable("XDG_CACHE_HOME") ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".cache");
 			// Only subfolders of the cache are listed, so files lying directly in the cache root
 			// are not scanned.
 			string[] folders = Directory.GetDirectories(tempPath, "*.*", SearchOption.AllDirectories);
