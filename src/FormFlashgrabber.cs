@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
@@ -98,7 +99,7 @@ namespace Flashgrabber
         // The code is appended in hexadecimal, directly after the description.
         sError += "Error " + item.errorCode.ToString("X");
       }
-			catch(InvalidCastException)
+			catch(NullReferenceException)
       {
         sError = "Error.";
     	}
@@ -293,8 +294,9 @@ namespace Flashgrabber
 				// 116 does not alter the current mode.
 				Properties.Settings.Default.scanFormat = Properties.Settings.Default.scanFormat - 1;
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		#endregion Einstellungen
@@ -373,8 +375,23 @@ namespace Flashgrabber
 			if (tempPath.Length == 0)
 				tempPath = Environment.GetEnvironmentVariable("XDG_CACHE_HOME") ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".cache");
 			// Only subfolders of the cache are listed, so files lying directly in the cache root
-			// are not scanned.
-			string[] folders = Directory.GetDirectories(tempPath, "*.*", SearchOption.AllDirectories);
+			// are not scanned. A cache folder that does not exist lists nothing.
+			List<string> folders = new List<string>();
+			if (Directory.Exists(tempPath))
+				folders.AddRange(Directory.GetDirectories(tempPath));
+			// The subfolders are listed level by level. One that denies access is left out with
+			// all below it, and the scan goes on without it.
+			for (int i = 0; i < folders.Count; i++)
+			{
+				try
+				{
+					folders.AddRange(Directory.GetDirectories(folders[i]));
+				}
+				catch (UnauthorizedAccessException)
+				{
+					folders.RemoveAt(i--);
+				}
+			}
 			int iLoop = 0;
 			counterAdded = counterOld = 0;
 			foreach (string pathone in folders)

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Flashgrabber;
 using Flashgrabber.Properties;
@@ -10,6 +11,12 @@ using Xunit;
 
 public class MainWindowTests : WindowTest
 {
+	[DllImport("libc")]
+	private static extern int setfsuid(int fsuid);
+
+	[DllImport("libc")]
+	private static extern int chmod(string path, int mode);
+
 	[Fact]
 	public void StartOpensAtTheStoredLocationAndScans()
 	{
@@ -30,7 +37,19 @@ public class MainWindowTests : WindowTest
 		Put("big", "XYZ", 600000);
 		Put("page.html", "<html>", 100);
 		File.WriteAllText(Path.Combine(cache, "root.flv"), "FLV");
-		Open();
+		string locked = Directory.CreateDirectory(Path.Combine(cache, "locked", "inner")).Parent.FullName;
+		chmod(locked, 0);
+		// Root reads any folder, so this thread reads as nobody while the window scans.
+		int user = setfsuid(65534);
+		try
+		{
+			Open();
+		}
+		finally
+		{
+			setfsuid(user);
+			chmod(locked, 0x1ed);
+		}
 		Assert.Equal(new[] { "anim.swf", "header", "named.flv" }, Listed());
 		ListViewItem item = Field<ListView>("listView").Items.Cast<ListViewItem>().Last();
 		Assert.Equal(new[] { "named.flv", "FLV", "2,000 KB" }, item.SubItems.Cast<ListViewItem.ListViewSubItem>().Take(3).Select(s => s.Text));
