@@ -48,7 +48,7 @@ public class MainWindowTests : WindowTest
 		finally
 		{
 			setfsuid(user);
-			chmod(locked, 0x1ed);
+			chmod(locked, 0x1ed); // 0755, so that Dispose can delete it
 		}
 		Assert.Equal(new[] { "anim.swf", "header", "named.flv" }, Listed());
 		ListViewItem item = Field<ListView>("listView").Items.Cast<ListViewItem>().Last();
