@@ -84,7 +84,6 @@ namespace Flashgrabber
 			lvSorter.ColumnComparerCollection["Size"] = new Yaowi.Common.Collections.NumericPlusComparer();
 			lvSorter.ColumnComparerCollection["Date"] = new Yaowi.Common.Collections.DateComparer();
 
-  		Point loc = Properties.Settings.Default.windowLocation;
 			this.Location = Properties.Settings.Default.windowLocation;
 		}
 
