@@ -58,7 +58,7 @@ namespace Flashgrabber
 		private System.Windows.Forms.ToolStripMenuItem dailyMotioncomToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem metacafecomToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem bliptvToolStripMenuItem;
-		private System.Windows.Forms.ToolStripMenuItem clipFiToolStripMenuItem;
+		private System.Windows.Forms.ToolStripMenuItem clipFishToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem yahooVideoToolStripMenuItem;
 		private System.Windows.Forms.SaveFileDialog saveFileDialog;
 		private System.Windows.Forms.PictureBox pictureWarten;
@@ -655,7 +655,7 @@ namespace Flashgrabber
       this.googleVideoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
       this.yahooVideoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
       this.myVideodeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-      this.clipFiToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+      this.clipFishToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
       this.videUdeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
       this.iFilmcomToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
       this.dailyMotioncomToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -811,7 +811,7 @@ namespace Flashgrabber
             this.googleVideoToolStripMenuItem,
             this.yahooVideoToolStripMenuItem,
             this.myVideodeToolStripMenuItem,
-            this.clipFiToolStripMenuItem,
+            this.clipFishToolStripMenuItem,
             this.videUdeToolStripMenuItem,
             this.iFilmcomToolStripMenuItem,
             this.dailyMotioncomToolStripMenuItem,
@@ -860,15 +860,15 @@ namespace Flashgrabber
       this.myVideodeToolStripMenuItem.ShortcutKeyDisplayString = null;
       this.myVideodeToolStripMenuItem.Click += new System.EventHandler(this.myVideodeToolStripMenuItem_Click);
       // 
-      // clipFiToolStripMenuItem
+      // clipFishToolStripMenuItem
       // 
-      this.clipFiToolStripMenuItem.AccessibleDescription = null;
-      this.clipFiToolStripMenuItem.AccessibleName = null;
-      resources.ApplyResources(this.clipFiToolStripMenuItem, "clipFiToolStripMenuItem");
-      this.clipFiToolStripMenuItem.BackgroundImage = null;
-      this.clipFiToolStripMenuItem.Name = "clipFiToolStripMenuItem";
-      this.clipFiToolStripMenuItem.ShortcutKeyDisplayString = null;
-      this.clipFiToolStripMenuItem.Click += new System.EventHandler(this.clipFishToolStripMenuItem_Click);
+      this.clipFishToolStripMenuItem.AccessibleDescription = null;
+      this.clipFishToolStripMenuItem.AccessibleName = null;
+      resources.ApplyResources(this.clipFishToolStripMenuItem, "clipFishToolStripMenuItem");
+      this.clipFishToolStripMenuItem.BackgroundImage = null;
+      this.clipFishToolStripMenuItem.Name = "clipFishToolStripMenuItem";
+      this.clipFishToolStripMenuItem.ShortcutKeyDisplayString = null;
+      this.clipFishToolStripMenuItem.Click += new System.EventHandler(this.clipFishToolStripMenuItem_Click);
       // 
       // videUdeToolStripMenuItem
       // 
