@@ -232,7 +232,6 @@ namespace Flashgrabber
 				return;
 
 			bool bMutli = false;
-			DialogResult result2 = DialogResult.No;
 			DialogResult result = DialogResult.OK;
 			foreach (ListViewItem item in listView.SelectedItems)
 			{
@@ -241,8 +240,7 @@ namespace Flashgrabber
 				// the loop without asking.
 				if (result == DialogResult.Cancel)
 				{
-					result2 = MessageBox.Show(ResourceString.QAbortDownload,Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-					if (result2 == DialogResult.Yes)
+					if (MessageBox.Show(ResourceString.QAbortDownload,Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 						break;
 				}
         if (bMutli == false)
@@ -262,14 +260,12 @@ namespace Flashgrabber
 			if (!IsTrialOrRegistered())
 				return;
 			bool bMutli = false;
-			DialogResult result2 = DialogResult.No;
 			DialogResult result = DialogResult.OK;
 			foreach (ListViewItem item in listView.Items)
       {
         if (result == DialogResult.Cancel)
         {
-          result2 = MessageBox.Show(ResourceString.QAbortDownload, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-          if (result2 == DialogResult.Yes)
+          if (MessageBox.Show(ResourceString.QAbortDownload, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             break;
         }
         if (bMutli == false)
