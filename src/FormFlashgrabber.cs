@@ -231,7 +231,7 @@ namespace Flashgrabber
 			if (!IsTrialOrRegistered())
 				return;
 
-			bool bMutli = false;
+			bool bMulti = false;
 			DialogResult result = DialogResult.OK;
 			foreach (ListViewItem item in listView.SelectedItems)
 			{
@@ -243,7 +243,7 @@ namespace Flashgrabber
 					if (MessageBox.Show(ResourceString.QAbortDownload,Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 						break;
 				}
-        if (bMutli == false)
+        if (bMulti == false)
         {
           saveFileDialog.InitialDirectory = Properties.Settings.Default.targetDir;
           saveFileDialog.FileName = item.Text;
@@ -259,7 +259,7 @@ namespace Flashgrabber
 		{
 			if (!IsTrialOrRegistered())
 				return;
-			bool bMutli = false;
+			bool bMulti = false;
 			DialogResult result = DialogResult.OK;
 			foreach (ListViewItem item in listView.Items)
       {
@@ -268,7 +268,7 @@ namespace Flashgrabber
           if (MessageBox.Show(ResourceString.QAbortDownload, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             break;
         }
-        if (bMutli == false)
+        if (bMulti == false)
         {
           saveFileDialog.InitialDirectory = Properties.Settings.Default.targetDir;
           saveFileDialog.FileName = item.Text;
